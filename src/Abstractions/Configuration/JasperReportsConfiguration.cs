@@ -1,0 +1,3 @@
+namespace Profile.Core.Reports.Jasper.Abstractions.Configuration;
+
+public record JasperReportsConfiguration(string Url);
